@@ -30,7 +30,7 @@ namespace IntroJqm.Controllers
 			// containing separators or ".." resolve elsewhere.
 			if (directory == null
 				|| !string.Equals(directory.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar), folder, StringComparison.OrdinalIgnoreCase)
-				|| !File.Exists(path))
+				|| !System.IO.File.Exists(path))
 				throw new HttpException(404, "Not found");
 
 			SpeakerDTO speaker = path.Deserialize<SpeakerDTO>();

@@ -1,0 +1,1 @@
+<%@ Application Inherits="IntroJqm.MvcApplication" Language="C#" %>
