@@ -24,11 +24,12 @@ namespace IntroJqm.Tests
 			start.EnvironmentVariables["PORT"] = Port;
 			serve = Process.Start(start);
 			// nginx answers 502 until fastcgi-mono-server4 listens; the first answer compiles the views.
+			// Past the deadline a 502 is left to fail the tests instead of waiting forever.
 			for (DateTime end = DateTime.Now.AddMinutes(2); ; Thread.Sleep(500))
 			{
 				try
 				{
-					if (Client.GetAsync("").Result.StatusCode != HttpStatusCode.BadGateway)
+					if (Client.GetAsync("").Result.StatusCode != HttpStatusCode.BadGateway || DateTime.Now > end)
 						return;
 				}
 				catch (AggregateException) when (DateTime.Now < end)
