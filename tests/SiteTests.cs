@@ -39,7 +39,7 @@ namespace IntroJqm.Tests
 			Assert.Contains("type=\"password\"", page);
 			Assert.Contains("type=\"submit\"", page);
 			Assert.Contains("class=\"ui-btn-active\">Login</a>", page);
-			Assert.Equal(3, Regex.Matches(page, "data-iconpos=\"reverse\"").Count);
+			Assert.Equal(3, Regex.Matches(page, "data-direction=\"reverse\"").Count);
 		}
 
 		[Fact]

@@ -44,7 +44,7 @@ namespace IntroJqm.Utils
 				else
 				{
 					result.AppendFormat("<li>{0}</li>", 
-						html.ActionLink(items[i].Text, items[i].Action, items[i].Controller, null, new { data_icon = items[i].Icon, data_iconpos = reverse }));
+						html.ActionLink(items[i].Text, items[i].Action, items[i].Controller, null, new { data_icon = items[i].Icon, data_direction = reverse }));
 				}
 			}
 			result.Append("</ul></div>");
