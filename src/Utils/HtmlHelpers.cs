@@ -30,7 +30,7 @@ namespace IntroJqm.Utils
 			result.Append("<div data-role=\"navbar\"><ul>");
 
 			var items = ToolbarItem.GetItems();
-			for (int i = 0, lenght = items.Count; i < lenght; i++)
+			for (int i = 0, length = items.Count; i < length; i++)
 			{
 				// When currentItem is null this lifted comparison is false. For example,
 				// currentItem 2 gives "reverse" to items 0 and 1.
